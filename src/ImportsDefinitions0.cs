@@ -23,19 +23,19 @@ internal static class ImportsDefinitions0
 		// both set to the ICompositionHost contract.
 		return new ImportDefinition[1]
 		{
-			CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(
+			CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.Create(
 				"ContractName",
 				"NationalInstruments.Composition.ICompositionHost",
 				"RequiredTypeIdentity",
 				"NationalInstruments.Composition.ICompositionHost",
 				"Accessors",
-				StandardDictionaryGeneratorStub.c(
+				StandardDictionaryGeneratorStub.Create(
 					"0",
-					StandardDictionaryGeneratorStub.c(
+					StandardDictionaryGeneratorStub.Create(
 						"MetadataToken",
 						100693878,
 						"Assembly",
-						StandardDictionaryGeneratorStub.d(
+						StandardDictionaryGeneratorStub.Create(
 							"Location",
 							"c:\\p4\\penguin\\lvdist\\branches\\ng\\r4\\l10n\\measure_satellites\\trunk\\6.2.1\\objects\\meas_satellite-de\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL",
 							"TimeStamp",
@@ -43,11 +43,11 @@ internal static class ImportsDefinitions0
 							"FullName",
 							"NationalInstruments.PlatformFramework, Version=6.0.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d")),
 					"1",
-					StandardDictionaryGeneratorStub.c(
+					StandardDictionaryGeneratorStub.Create(
 						"MetadataToken",
 						100693879,
 						"Assembly",
-						StandardDictionaryGeneratorStub.d(
+						StandardDictionaryGeneratorStub.Create(
 							"Location",
 							"c:\\p4\\penguin\\lvdist\\branches\\ng\\r4\\l10n\\measure_satellites\\trunk\\6.2.1\\objects\\meas_satellite-de\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL",
 							"TimeStamp",

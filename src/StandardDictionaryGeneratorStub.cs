@@ -5,13 +5,11 @@ using System.Collections.Generic;
 /// </summary>
 internal static class StandardDictionaryGeneratorStub
 {
-	internal static IDictionary<string, object> d(params object[] keysAndValues)
+	internal static IDictionary<string, object> Create(params object[] keysAndValues)
 	{
 		var dictionary = new Dictionary<string, object>();
 		for (int i = 0; i < keysAndValues.Length; i += 2)
 			dictionary.Add((string)keysAndValues[i], keysAndValues[i + 1]);
 		return dictionary;
 	}
-
-	internal static IDictionary<string, object> c(params object[] keysAndValues) => d(keysAndValues);
 }

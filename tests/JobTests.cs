@@ -29,10 +29,10 @@ public class JobTests
 	public void AccessorsResolveFromTheirTokens()
 	{
 		var value = typeof(JobTests).GetProperty(nameof(Value)).GetAccessors();
-		var assembly = d("FullName", typeof(JobTests).Assembly.FullName);
-		var import = CachingStub0.CreateImportDefinition(Part, d("ContractName", "C", "RequiredTypeIdentity", "C", "Accessors", c(
-			"0", c("MetadataToken", value[0].MetadataToken, "Assembly", assembly),
-			"1", c("MetadataToken", value[1].MetadataToken, "Assembly", assembly))));
+		var assembly = Create("FullName", typeof(JobTests).Assembly.FullName);
+		var import = CachingStub0.CreateImportDefinition(Part, Create("ContractName", "C", "RequiredTypeIdentity", "C", "Accessors", Create(
+			"0", Create("MetadataToken", value[0].MetadataToken, "Assembly", assembly),
+			"1", Create("MetadataToken", value[1].MetadataToken, "Assembly", assembly))));
 		Assert.Equal(value, ReflectionModelServices.GetImportingMember(import).GetAccessors());
 	}
 
